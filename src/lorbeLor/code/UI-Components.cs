@@ -6,8 +6,6 @@ using System.Resources;
 using System.Data;
 using System.Xml.Serialization;
 using System.Security;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinStatusBar;
 using System.Text;
 
 namespace ReLinkApp {
@@ -158,6 +156,9 @@ namespace ReLinkApp {
 
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			System.Diagnostics.Process.Start(resMgr.GetString(MainForm.resxCompanySupportUrl));
+		}
+
+		private void About_Layout(object sender, System.Windows.Forms.LayoutEventArgs e) {
 		}
 	}
 
@@ -403,6 +404,9 @@ namespace ReLinkApp {
 
 			// Open a new e-mail message to customer support.
 			System.Diagnostics.Process.Start(resMgr.GetString(MainForm.resxCompanySupportEmail));
+		}
+
+		private void Help_Layout(object sender, System.Windows.Forms.LayoutEventArgs e) {
 		}
 	}
 }
