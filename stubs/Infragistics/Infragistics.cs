@@ -1,8 +1,6 @@
 // Stand-in for the Infragistics NetAdvantage controls that ReLinkApp's forms use.
 // No package registry serves Infragistics; only the members the forms call are here.
-using System;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc {
 	/// <summary>
